@@ -103,8 +103,8 @@ namespace EnterComand
             this.m_NewLineComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.m_NewLineComboBox.FormattingEnabled = true;
             this.m_NewLineComboBox.Items.AddRange(new object[] {
-            "CR+LF",
-            "CR"});
+            "LF",
+            "CR+LF"});
             this.m_NewLineComboBox.Location = new System.Drawing.Point(205, 81);
             this.m_NewLineComboBox.Name = "m_NewLineComboBox";
             this.m_NewLineComboBox.Size = new System.Drawing.Size(78, 20);

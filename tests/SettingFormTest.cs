@@ -96,6 +96,17 @@ namespace EnterComand
             }
         }
 
+        [TestCase("\n", "LF")]
+        [TestCase("\r\n", "CR+LF")]
+        public void NewLineLabelNamesTheValueItReturns(string newline, string label)
+        {
+            using (SettingForm form = new SettingForm(Parity.None, StopBits.One, 8, Handshake.None, newline, false, new bool[3]))
+            {
+                Assert.AreEqual(label, Find<ComboBox>(form, "m_NewLineComboBox").Text);
+                Assert.AreEqual(newline, form.newline);
+            }
+        }
+
         [Test]
         public void ColorButtonOpensOnCurrentColorAndOkTakesTheChoice()
         {
