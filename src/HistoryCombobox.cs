@@ -43,7 +43,9 @@ namespace EnterComand
 
         public void AddHisToCommbox()
         {
-            int index = this.FindStringExact(this.Text);
+            // Text is read once: Mono's ComboBox clears it when the selected item is removed.
+            string text = this.Text;
+            int index = this.FindStringExact(text);
 
             // A new entry evicts the last, oldest item once the list holds HistoryRegNum entries.
             if (index == -1)
@@ -58,7 +60,7 @@ namespace EnterComand
                 // An existing entry is moved to the top, so the list never holds duplicates.
                 this.Items.RemoveAt(index);
             }
-            this.Items.Insert(0, this.Text);
+            this.Items.Insert(0, text);
         }
 
         protected override void CreateHandle()
