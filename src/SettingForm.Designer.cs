@@ -213,7 +213,6 @@ namespace EnterComand
             // 
             // m_OKbutton
             // 
-            this.m_OKbutton.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.m_OKbutton.Location = new System.Drawing.Point(137, 378);
             this.m_OKbutton.Name = "m_OKbutton";
             this.m_OKbutton.Size = new System.Drawing.Size(60, 23);

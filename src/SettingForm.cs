@@ -462,14 +462,13 @@ namespace EnterComand
             {
                 if (System.IO.Directory.Exists(m_AutoSaveFolderName.Text))
                 {
-                    Close();
+                    DialogResult = DialogResult.OK;
                 }
                 else
                 {
+                    // The OK button carries no DialogResult, so the dialog stays open and the user
+                    // can fix the folder.
                     MessageBox.Show("Please set the folder name", "Error");
-                    // The OK button has DialogResult.OK, so clicking it would close the form.
-                    // Resetting to None keeps the dialog open so the user can fix the folder.
-                    DialogResult = DialogResult.None;
                 }
             }
             else
@@ -477,6 +476,7 @@ namespace EnterComand
                 // With auto-save off the folder name is cleared, so AutoSaveFolderName reads
                 // empty. Feeding that back into the setter leaves auto-save unchecked next time.
                 m_AutoSaveFolderName.Text = String.Empty;   // チェックボックスをOFFにした場合、
+                DialogResult = DialogResult.OK;
             }
         }
     }

@@ -204,6 +204,53 @@ namespace EnterComand
             Assert.AreEqual("/tmp", box.Text);
         }
 
+        static DialogResult ShowAndPressOk(SettingForm form)
+        {
+            form.Shown += delegate { Find<Button>(form, "m_OKbutton").PerformClick(); };
+            return form.ShowDialog();
+        }
+
+        [Test]
+        public void OkAcceptsAnExistingFolderOrAutoSaveOff()
+        {
+            string folder = System.IO.Path.GetTempPath();
+            using (SettingForm form = NewForm())
+            {
+                form.AutoSaveFolderName = folder;
+                Assert.AreEqual(DialogResult.OK, ShowAndPressOk(form));
+                Assert.AreEqual(folder, form.AutoSaveFolderName);
+            }
+            using (SettingForm form = NewForm())
+            {
+                form.AutoSaveFolderName = folder;
+                Find<CheckBox>(form, "m_AutoCheckBox").Checked = false;
+                Assert.AreEqual(DialogResult.OK, ShowAndPressOk(form));
+                Assert.AreEqual("", form.AutoSaveFolderName);
+            }
+        }
+
+        [Test]
+        public void OkWithMissingFolderShowsErrorAndKeepsDialogOpen()
+        {
+            string folder = System.IO.Path.GetTempPath();
+            string caption = null;
+            using (SettingForm form = NewForm())
+            {
+                form.AutoSaveFolderName = "/nonexistent-folder";
+                AnswerNextDialog(form, delegate(Form message)
+                {
+                    caption = message.Text;
+                    ClickButton(message, "OK");
+                    // The dialog is still open, so the folder can be fixed and OK pressed again.
+                    form.AutoSaveFolderName = folder;
+                    Find<Button>(form, "m_OKbutton").PerformClick();
+                });
+                Assert.AreEqual(DialogResult.OK, ShowAndPressOk(form));
+                Assert.AreEqual("Error", caption);
+                Assert.AreEqual(folder, form.AutoSaveFolderName);
+            }
+        }
+
         [Test]
         public void ConvertIndex2EncodeFollowsGetEncodings()
         {
