@@ -157,7 +157,6 @@ namespace EnterComand
             this.m_StopComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.m_StopComboBox.FormattingEnabled = true;
             this.m_StopComboBox.Items.AddRange(new object[] {
-            "None",
             "One",
             "OnePointFive",
             "Two"});

@@ -22,7 +22,7 @@ namespace EnterComand
         /// </summary>
         private string[] ConvertIndex2NewLine = { "\n", "\r\n" };   /**< コンボボックスインデックスから、改行コードへの変換用 */
         private Parity[] ConvertIndex2Parity = { Parity.Even, Parity.Mark, Parity.None, Parity.Odd, Parity.Space };    /**< コンボボックスインデックスから、パリティ設定への変換用 */
-        private StopBits[] ConvertIndex2StopBit = { StopBits.None, StopBits.One, StopBits.OnePointFive, StopBits.Two };  /**< コンボボックスインデックスから、ストップビット設定への変換用 */
+        private StopBits[] ConvertIndex2StopBit = { StopBits.One, StopBits.OnePointFive, StopBits.Two };  /**< コンボボックスインデックスから、ストップビット設定への変換用 */
         private int[] ConvertIndex2DataBit = { 8, 7 };                                  /**< コンボボックスインデックスから、データ形式設定（8Bit,7Bit）への変換用 */
         private Handshake[] ConvertIndex2Handshake = { Handshake.None, Handshake.RequestToSend, Handshake.RequestToSendXOnXOff, Handshake.XOnXOff }; /**< コンボボックスインデックスからHandShake設定への変換用 */
         #endregion
@@ -232,21 +232,20 @@ namespace EnterComand
          */
         private int ConvertStop2Index(StopBits aStop)
         {
-            // An unknown value falls back to index 1, the same as StopBits.One.
-            int index = 1;
+            // StopBits.None, which a serial port rejects, and an unknown value fall back to index 0,
+            // the same as StopBits.One.
+            int index = 0;
             switch (aStop)
             {
                 case StopBits.None:
+                case StopBits.One:
                     index = 0;
                     break;
-                case StopBits.One:
+                case StopBits.OnePointFive:
                     index = 1;
                     break;
-                case StopBits.OnePointFive:
-                    index = 2;
-                    break;
                 case StopBits.Two:
-                    index = 3;
+                    index = 2;
                     break;
                 default:
                     break;

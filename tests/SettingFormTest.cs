@@ -91,6 +91,11 @@ namespace EnterComand
                             : name == "m_ParityComboBox" ? (object)form.ParityData
                             : name == "m_StopComboBox" ? (object)form.StopData : (object)form.HandShakeData;
                         StringAssert.Contains(value.ToString(), box.Text);
+                        if (name == "m_StopComboBox")
+                        {
+                            // Every stop-bit entry is one that a serial port takes.
+                            new SerialPort().StopBits = form.StopData;
+                        }
                     }
                 }
             }
