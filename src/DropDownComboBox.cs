@@ -27,6 +27,8 @@ namespace EnterComand
                     this.DropDownWidth = Math.Min(rect.Width, maxWidth);
                 }
             }
+            g.Dispose();
+            base.OnDropDown(e);
         }
     }
 }

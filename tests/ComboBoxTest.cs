@@ -14,12 +14,15 @@ namespace EnterComand
             using (Form form = new Form())
             {
                 DropDownComboBox box = new DropDownComboBox();
+                bool raised = false;
+                box.DropDown += delegate { raised = true; };
                 form.Controls.Add(box);
                 form.Show();
                 string longest = new string('W', 20);
                 box.Items.AddRange(new object[] { "AT", longest, "ATZ" });
                 box.DroppedDown = true;
                 box.DroppedDown = false;
+                Assert.IsTrue(raised);
                 using (Graphics g = box.CreateGraphics())
                 {
                     Assert.AreEqual((int)g.MeasureString(longest, box.Font).Width, box.DropDownWidth);
