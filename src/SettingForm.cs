@@ -390,6 +390,7 @@ namespace EnterComand
             {
                 newColor = cDia.Color;
             }
+            cDia.Dispose();
             return newColor;
         }
         /**
