@@ -66,9 +66,13 @@ namespace EnterComand
         protected override void CreateHandle()
         {
             base.CreateHandle();
-            // Clearing first keeps a re-created handle from adding the stored history twice.
-            this.Items.Clear();
-            GetCommandHisToRegistry();
+            // A re-created handle keeps the items, with those added since the last save, so the
+            // stored history is loaded only for a new handle.
+            if (!this.RecreatingHandle)
+            {
+                this.Items.Clear();
+                GetCommandHisToRegistry();
+            }
         }
 
         protected override void Dispose(bool disposing)
